@@ -1,0 +1,49 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+
+namespace Protocol {
+
+  #region Messages
+
+  /// <summary>
+  /// Endless-tower stage: an ordered list of sub-stage uids plus the prefab name.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MsgInfiniteStage")]
+  public class MsgInfiniteStage : global::ProtoBuf.IExtensible
+  {
+    public MsgInfiniteStage() {}
+    
+    private uint _uid;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+    [global::System.ComponentModel.DefaultValue(default(uint))]
+    public uint uid
+    {
+      get { return _uid; }
+      set { _uid = value; }
+    }
+    /// <summary>
+    /// Repeated FixedSize uint: each element is 4 bytes on the wire, unpacked unless the schema
+    /// says otherwise.
+    /// </summary>
+    private readonly global::System.Collections.Generic.List<uint> _substages = new global::System.Collections.Generic.List<uint>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"substages", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+    public global::System.Collections.Generic.List<uint> substages
+    {
+      get { return _substages; }
+    }
+  
+    private string _stage_prefab = string.Empty;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"stage_prefab", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue("")]
+    public string stage_prefab
+    {
+      get { return _stage_prefab; }
+      set { _stage_prefab = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  #endregion
+
+}
