@@ -1,7 +1,7 @@
 namespace Protocol.Tests;
 
 /// <summary>
-/// One test for each job of ../shared/jobs.md: the messages are filled as a client or server
+/// One test for each job of the library: the messages are filled as a client or server
 /// fills them, encoded, decoded, and what came back is checked. Enum values that the library
 /// does not name are numbers the peer's enum holds; they travel as those numbers.
 /// </summary>

@@ -13,15 +13,6 @@ public class RuleTests
     static IEnumerable<PropertyInfo> Members(Type type) =>
         type.GetProperties().Where(p => p.GetCustomAttribute<ProtoMemberAttribute>() != null);
 
-    static byte[] Encode(object value)
-    {
-        using var stream = new MemoryStream();
-        Serializer.NonGeneric.Serialize(stream, value);
-        return stream.ToArray();
-    }
-
-    static object Decode(Type type, byte[] bytes) => Serializer.NonGeneric.Deserialize(type, new MemoryStream(bytes));
-
     [Fact]
     public void MemberAtItsDefaultValueStaysOffTheWireAndReadsBackAsThatValue()
     {
@@ -36,8 +27,8 @@ public class RuleTests
                     : Convert.ChangeType(declared.Value, member.PropertyType);
                 var message = Activator.CreateInstance(type);
                 member.SetValue(message, value);
-                var bytes = Encode(message);
-                var back = member.GetValue(Decode(type, bytes));
+                var bytes = Wire.Encode(message);
+                var back = member.GetValue(Wire.Decode(type, bytes));
                 if (bytes.Length != 0 || !Equals(back, value))
                     faults.Add($"{type.Name}.{member.Name}: {bytes.Length} bytes, read back {back ?? "null"} for {value ?? "null"}");
             }
@@ -51,8 +42,8 @@ public class RuleTests
         foreach (var type in Contracts)
         {
             var fresh = Activator.CreateInstance(type);
-            var bytes = Encode(fresh);
-            var back = Decode(type, bytes);
+            var bytes = Wire.Encode(fresh);
+            var back = Wire.Decode(type, bytes);
             foreach (var member in Members(type))
             {
                 object want = member.GetValue(fresh), got = member.GetValue(back);

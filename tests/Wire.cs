@@ -12,5 +12,7 @@ static class Wire
 
     public static T Decode<T>(byte[] bytes) => Serializer.Deserialize<T>(new MemoryStream(bytes));
 
+    public static object Decode(Type type, byte[] bytes) => Serializer.NonGeneric.Deserialize(type, new MemoryStream(bytes));
+
     public static T RoundTrip<T>(T value) => Decode<T>(Encode(value));
 }
