@@ -73,13 +73,13 @@ namespace Protocol
         }
 
         /// <summary>
-        /// This auto-property has no initializer, so a new object starts at the enum's zero value,
-        /// not at APS_Block. protobuf-net leaves out only a value that equals APS_Block, so any
-        /// other value, zero included, is written.
+        /// This auto-property starts at APS_Block, matching the DefaultValue, so a missing field
+        /// reads back as APS_Block. protobuf-net leaves out only a value that equals APS_Block, so any
+        /// other value is written.
         /// </summary>
         [global::System.ComponentModel.DefaultValue(AccountPushSetting.APS_Block)]
         [pb::ProtoMember(3, IsRequired = false, Name = @"sms_alarm", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public AccountPushSetting sms_alarm { get; set; }
+        public AccountPushSetting sms_alarm { get; set; } = AccountPushSetting.APS_Block;
 
         /// <summary>
         /// This follows the same default and omission rule as sms_alarm. The two settings are kept
@@ -87,7 +87,7 @@ namespace Protocol
         /// </summary>
         [global::System.ComponentModel.DefaultValue(AccountPushSetting.APS_Block)]
         [pb::ProtoMember(4, IsRequired = false, Name = @"push_alarm", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public AccountPushSetting push_alarm { get; set; }
+        public AccountPushSetting push_alarm { get; set; } = AccountPushSetting.APS_Block;
 
         private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
